@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using Common;
 using Core.EntityCore;
 using Xunit;
@@ -54,6 +55,47 @@ namespace Tests
             Assert.Equal("U-1", row.GetData(LogUseroperationlogTable.C_UserOperationLogID));
             Assert.Equal("StartImaging", row.Actiontype);
             Assert.Equal(time, row.Logtime);
+        }
+
+        /// <summary>
+        /// Lets a test clear the shared operation-log table, so that the next read builds it again.
+        /// </summary>
+        private class ClearedUserOperationLogTable : LogUseroperationlogTable
+        {
+            public static void Clear()
+            {
+                _current = null;
+            }
+        }
+
+        [Fact]
+        public void UserOperationLogRows_MadeAtOnceOnFirstUse_AllSeeTheWholeTable()
+        {
+            int columns = LogUseroperationlogTable.Current.Count;
+            for (int round = 0; round < 1000; round++)
+            {
+                ClearedUserOperationLogTable.Clear();
+                Barrier start = new Barrier(2);
+                object[] seen = new object[2];
+                Thread[] threads = Enumerable.Range(0, 2).Select(i => new Thread(() =>
+                {
+                    start.SignalAndWait();
+                    try
+                    {
+                        LogUseroperationlogTable table = new LogUseroperationlogEntity().TableSchema;
+                        seen[i] = table.Count == columns ? table : "columns: " + table.Count;
+                    }
+                    catch (Exception e)
+                    {
+                        seen[i] = e.GetType().Name;
+                    }
+                })).ToArray();
+                Array.ForEach(threads, thread => thread.Start());
+                Array.ForEach(threads, thread => thread.Join());
+
+                Assert.IsAssignableFrom<LogUseroperationlogTable>(seen[0]);
+                Assert.Same(seen[0], seen[1]);
+            }
         }
 
         [Fact]

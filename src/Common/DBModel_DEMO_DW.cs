@@ -45,6 +45,11 @@ namespace Common
 		/// Protected static, so derived tables share this field unless they hide it.
 		/// </summary>
 		protected static ImageOperationTable _current;
+		/// <summary>
+		/// Held by Current while it checks and builds _current, so no other read sees the table
+		/// before all its columns are added.
+		/// </summary>
+		private static readonly object _currentLock = new object();
         public ImageOperationTable()
 		{
 			_tableName=C_TABLENAME;
@@ -56,18 +61,21 @@ namespace Common
 		}
 		
 		/// <summary>
-		/// Built lazily on first read. With no lock, concurrent first reads can each build a table,
-		/// and the last one built is kept.
+		/// Built lazily on first read, under _currentLock, so concurrent first reads share one table
+		/// with all its columns.
 		/// </summary>
 		public static ImageOperationTable Current
         {
             get
             {
-                if (_current == null)
+                lock (_currentLock)
                 {
-                    Initial();
+                    if (_current == null)
+                    {
+                        Initial();
+                    }
+                    return _current;
                 }
-                return _current;
             }
         }
 
@@ -302,6 +310,11 @@ namespace Common
 		public const string C_F6="F6";		
 
 		protected static LogExceptonlogTable _current;
+		/// <summary>
+		/// Held by Current while it checks and builds _current, so no other read sees the table
+		/// before all its columns are added.
+		/// </summary>
+		private static readonly object _currentLock = new object();
         /// <summary>
         /// No identity key is set, so inserts must supply EXCEPTIONLOGID themselves.
         /// </summary>
@@ -314,11 +327,14 @@ namespace Common
         {
             get
             {
-                if (_current == null)
+                lock (_currentLock)
                 {
-                    Initial();
+                    if (_current == null)
+                    {
+                        Initial();
+                    }
+                    return _current;
                 }
-                return _current;
             }
         }
 

@@ -41,6 +41,11 @@ namespace Common
         /// Initial.
         /// </summary>
         protected static LogUseroperationlogTable _current;
+        /// <summary>
+        /// Held by Current while it checks and builds _current, so no other read sees the table
+        /// before all its columns are added.
+        /// </summary>
+        private static readonly object _currentLock = new object();
 
         /// <summary>
         /// This only sets the table name. Columns are added only in Initial, so an instance made
@@ -59,11 +64,14 @@ namespace Common
         {
             get
             {
-                if (_current == null)
+                lock (_currentLock)
                 {
-                    Initial();
+                    if (_current == null)
+                    {
+                        Initial();
+                    }
+                    return _current;
                 }
-                return _current;
             }
         }
 

@@ -29,6 +29,11 @@ namespace Common
         public const string C_F6 = "F6";
         #endregion
         protected static TResourceTable _current;
+        /// <summary>
+        /// Held by Current while it checks and builds _current, so no other read sees the table
+        /// before all its columns are added.
+        /// </summary>
+        private static readonly object _currentLock = new object();
 
         /// <summary>
         /// This marks the table as having an identity key, which the log table does not set.
@@ -48,11 +53,14 @@ namespace Common
         {
             get
             {
-                if (_current == null)
+                lock (_currentLock)
                 {
-                    Initial();
+                    if (_current == null)
+                    {
+                        Initial();
+                    }
+                    return _current;
                 }
-                return _current;
             }
         }
 
