@@ -62,7 +62,7 @@ namespace Tests
         /// </summary>
         private class ClearedUserOperationLogTable : LogUseroperationlogTable
         {
-            public static void Clear()
+            public static void ClearCurrent()
             {
                 _current = null;
             }
@@ -74,7 +74,7 @@ namespace Tests
             int columns = LogUseroperationlogTable.Current.Count;
             for (int round = 0; round < 1000; round++)
             {
-                ClearedUserOperationLogTable.Clear();
+                ClearedUserOperationLogTable.ClearCurrent();
                 Barrier start = new Barrier(2);
                 object[] seen = new object[2];
                 Thread[] threads = Enumerable.Range(0, 2).Select(i => new Thread(() =>
