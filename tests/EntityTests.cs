@@ -99,12 +99,12 @@ namespace Tests
         }
 
         [Fact]
-        public void ResourceRow_UseridIsTheDisplayOrderColumn()
+        public void ResourceRow_KeepsItsValuesUnderItsColumns()
         {
             TResourceEntity row = new TResourceEntity();
             row.ResourceId = 3;
             row.Name = "Green laser";
-            row.Userid = 5;
+            row.DisplayOrder = 5;
 
             Assert.Same(TResourceTable.Current, row.TableSchema);
             Assert.Equal(3L, row.ResourceId);

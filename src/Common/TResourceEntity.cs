@@ -58,7 +58,7 @@ namespace Common
         /// <summary>
         /// 排序
         /// </summary>
-        public int Userid
+        public int DisplayOrder
         {
             // Convert.ToInt32 turns null into 0.
             get { return Convert.ToInt32(base.GetData("DisplayOrder")); }
